@@ -43,7 +43,7 @@ namespace Com.Lansavan.Push
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lansavan.push']/class[@name='LansaVanPushManager']/constructor[@name='LansaVanPushManager' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public LansaVanPushManager ()
+		public unsafe LansaVanPushManager ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Already bound to a Java instance, so no second one is created.

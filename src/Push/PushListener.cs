@@ -84,7 +84,7 @@ namespace Com.Lansavan.Push
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lansavan.push']/interface[@name='PushListener']"
 	[Register ("com/lansavan/push/PushListener", "", "Com.Lansavan.Push.IPushListenerInvoker")]
-	public interface IPushListener : IJavaObject {
+	public partial interface IPushListener : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansavan.push']/interface[@name='PushListener']/method[@name='onFailedToRegisteredForPushNotifications' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("onFailedToRegisteredForPushNotifications", "(Ljava/lang/String;)V", "GetOnFailedToRegisteredForPushNotifications_Ljava_lang_String_Handler:Com.Lansavan.Push.IPushListenerInvoker, LansaVanBindingsLibrary")]

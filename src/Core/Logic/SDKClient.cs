@@ -73,7 +73,7 @@ namespace Com.Lansavan.Core.Logic {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/lansavan/core/logic/SDKClient", typeof (SDKClient));
 		// wrapped abstract method: `public abstract People getActivePlayer ()`
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansavan.core.logic']/class[@name='SDKClient']/method[@name='getActivePlayer' and count(parameter)=0]"
-		public global::Com.Lansavan.Core.Logic.People.People ActivePlayer {
+		public unsafe global::Com.Lansavan.Core.Logic.People.People ActivePlayer {
 			// Register binds this getter to the Java getter by name and JNI signature; the third
 			// string names the handler getter.
 			[Register ("getActivePlayer", "()Lcom/lansavan/core/logic/people/People;", "GetGetActivePlayerHandler")]
@@ -93,7 +93,7 @@ namespace Com.Lansavan.Core.Logic {
 
 		// wrapped abstract method: `public abstract String getApplicationKey ()`
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansavan.core.logic']/class[@name='SDKClient']/method[@name='getApplicationKey' and count(parameter)=0]"
-		public string ApplicationKey {
+		public unsafe string ApplicationKey {
 			[Register ("getApplicationKey", "()Ljava/lang/String;", "GetGetApplicationKeyHandler")]
 			get {
 				const string __id = "getApplicationKey.()Ljava/lang/String;";
@@ -107,7 +107,7 @@ namespace Com.Lansavan.Core.Logic {
 
 		// wrapped abstract method: `public abstract Context getContext ()`
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansavan.core.logic']/class[@name='SDKClient']/method[@name='getContext' and count(parameter)=0]"
-		public global::Android.Content.Context Context {
+		public unsafe global::Android.Content.Context Context {
 			[Register ("getContext", "()Landroid/content/Context;", "GetGetContextHandler")]
 			get {
 				const string __id = "getContext.()Landroid/content/Context;";
@@ -121,7 +121,7 @@ namespace Com.Lansavan.Core.Logic {
 
 		// wrapped method: `public static SDKClient getInstance ()`
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansavan.core.logic']/class[@name='SDKClient']/method[@name='getInstance' and count(parameter)=0]"
-		public static global::Com.Lansavan.Core.Logic.SDKClient Instance {
+		public static unsafe global::Com.Lansavan.Core.Logic.SDKClient Instance {
 			[Register ("getInstance", "()Lcom/lansavan/core/logic/SDKClient;", "GetGetInstanceHandler")]
 			get {
 				const string __id = "getInstance.()Lcom/lansavan/core/logic/SDKClient;";
@@ -138,7 +138,7 @@ namespace Com.Lansavan.Core.Logic {
 
 		// wrapped abstract method: `public abstract boolean isFirstLaunch ()`
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansavan.core.logic']/class[@name='SDKClient']/method[@name='isFirstLaunch' and count(parameter)=0]"
-		public bool IsFirstLaunch {
+		public unsafe bool IsFirstLaunch {
 			[Register ("isFirstLaunch", "()Z", "GetIsFirstLaunchHandler")]
 			get {
 				// "Z" is the JNI code for a Java boolean return.
@@ -155,7 +155,7 @@ namespace Com.Lansavan.Core.Logic {
 
 		// wrapped abstract method: `public abstract boolean isInitialized ()`
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansavan.core.logic']/class[@name='SDKClient']/method[@name='isInitialized' and count(parameter)=0]"
-		public bool IsInitialized {
+		public unsafe bool IsInitialized {
 			[Register ("isInitialized", "()Z", "GetIsInitializedHandler")]
 			get {
 				const string __id = "isInitialized.()Z";
@@ -169,7 +169,7 @@ namespace Com.Lansavan.Core.Logic {
 
 		// wrapped abstract method: `public abstract String getSecretKey ()`
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansavan.core.logic']/class[@name='SDKClient']/method[@name='getSecretKey' and count(parameter)=0]"
-		public string SecretKey {
+		public unsafe string SecretKey {
 			[Register ("getSecretKey", "()Ljava/lang/String;", "GetGetSecretKeyHandler")]
 			get {
 				const string __id = "getSecretKey.()Ljava/lang/String;";
@@ -183,7 +183,7 @@ namespace Com.Lansavan.Core.Logic {
 
 		// wrapped abstract method: `public abstract String getUUID ()`
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansavan.core.logic']/class[@name='SDKClient']/method[@name='getUUID' and count(parameter)=0]"
-		public string UUID {
+		public unsafe string UUID {
 			[Register ("getUUID", "()Ljava/lang/String;", "GetGetUUIDHandler")]
 			get {
 				const string __id = "getUUID.()Ljava/lang/String;";
@@ -197,7 +197,7 @@ namespace Com.Lansavan.Core.Logic {
 
 		// wrapped abstract method: `public abstract String getUserUdid ()`
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansavan.core.logic']/class[@name='SDKClient']/method[@name='getUserUdid' and count(parameter)=0]"
-		public string UserUdid {
+		public unsafe string UserUdid {
 			[Register ("getUserUdid", "()Ljava/lang/String;", "GetGetUserUdidHandler")]
 			get {
 				const string __id = "getUserUdid.()Ljava/lang/String;";

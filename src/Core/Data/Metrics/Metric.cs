@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Lansavan.Core.Data.Metrics {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='Metric']"
 	[global::Android.Runtime.Register ("com/lansavan/core/data/metrics/Metric", DoNotGenerateAcw=true)]
-	public class Metric : global::Java.Lang.Object, global::IJSONable, global::Java.IO.ISerializable {
+	public class Metric : global::Java.Lang.Object, global::Com.Lansavan.Core.Data.Metrics.IJSONable, global::Java.IO.ISerializable {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='Metric']/field[@name='TAG']"
 		[Register ("TAG")]
 		public static string Tag {

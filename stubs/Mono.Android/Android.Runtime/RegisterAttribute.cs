@@ -1,0 +1,28 @@
+// Stand-in for Mono.Android's Android.Runtime.RegisterAttribute: names the Java member (or class)
+// that a managed member binds, its JNI signature and the connector that Java calls reach.
+using System;
+
+namespace Android.Runtime
+{
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property |
+		AttributeTargets.Field | AttributeTargets.Constructor, AllowMultiple = false)]
+	public sealed class RegisterAttribute : Attribute
+	{
+		public RegisterAttribute (string name)
+		{
+			Name = name;
+		}
+
+		public RegisterAttribute (string name, string signature, string connector)
+			: this (name)
+		{
+			Signature = signature;
+			Connector = connector;
+		}
+
+		public string Name { get; }
+		public string Signature { get; }
+		public string Connector { get; }
+		public bool DoNotGenerateAcw { get; set; }
+	}
+}

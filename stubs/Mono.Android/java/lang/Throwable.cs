@@ -1,0 +1,28 @@
+// Stand-in for the Java-side java.lang exception classes (on a device: the Java platform's).
+namespace java.lang
+{
+	public class Throwable : System.Exception
+	{
+		public Throwable (string message) : base (message) {}
+	}
+
+	public class Exception : Throwable
+	{
+		public Exception (string message) : base (message) {}
+	}
+
+	public class RuntimeException : Exception
+	{
+		public RuntimeException (string message) : base (message) {}
+	}
+
+	public class IllegalArgumentException : RuntimeException
+	{
+		public IllegalArgumentException (string message) : base (message) {}
+	}
+
+	public class IllegalStateException : RuntimeException
+	{
+		public IllegalStateException (string message) : base (message) {}
+	}
+}
