@@ -33,7 +33,7 @@ namespace Android.Content
 namespace Android.Net
 {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public abstract class Uri : Java.Lang.Object
+	public class Uri : Java.Lang.Object
 	{
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
