@@ -1,6 +1,5 @@
-// Stand-ins for the servers the LansaVan SDK talks to: the analytics server (receives what the SDK
-// sends), the time server (the machine's own clock) and the push service on the device (hands out
-// registration tokens and delivers pushes as the LansaVan server would). All in-process.
+// Stand-in for the LansaVan analytics server: receives, in-process, what the SDK sends (URL, method,
+// unzipped body) and keeps it for the app or a test to read.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -9,9 +8,7 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.Json.Nodes;
-using Android.App;
 using com.lansavan.core.network;
-using com.lansavan.push;
 
 namespace LansaVan.Sdk
 {
@@ -63,58 +60,5 @@ namespace LansaVan.Sdk
 		public IReadOnlyDictionary<string, string> Parameters { get; }
 
 		public JsonArray Metrics => JsonNode.Parse (Body).AsArray ();
-	}
-
-	public static class TimeServer
-	{
-		public static DateTimeOffset Now () => DateTimeOffset.UtcNow;
-	}
-
-	public static class PushService
-	{
-		/// <summary>Registration tokens by package name.</summary>
-		static readonly Dictionary<string, string> tokens = new Dictionary<string, string> ();
-
-		/// <summary>The package's token; null when the service cannot be reached.</summary>
-		internal static string register (string packageName)
-		{
-			if (!Device.PushServiceReachable)
-				return null;
-			lock (tokens) {
-				if (!tokens.TryGetValue (packageName, out var token))
-					tokens [packageName] = token = Guid.NewGuid ().ToString ("N");
-				return token;
-			}
-		}
-
-		/// <summary>Delivers a push to the app registered with the token; false when it cannot be.</summary>
-		public static bool Deliver (string token, IDictionary<string, string> payload)
-		{
-			lock (tokens) {
-				if (!Device.PushServiceReachable || token == null || !tokens.ContainsValue (token))
-					return false;
-			}
-			LansaVanPushManager.onMessageReceived (payload);
-			return true;
-		}
-
-		internal static void reset ()
-		{
-			lock (tokens)
-				tokens.Clear ();
-		}
-	}
-
-	/// <summary>Puts the SDK, its servers and the device back as new, for tests.</summary>
-	public static class StandIn
-	{
-		public static void Reset ()
-		{
-			com.lansavan.core.logic.SDKClient.reset ();
-			LansaVanPushManager.reset ();
-			PushService.reset ();
-			AnalyticsServer.Clear ();
-			Device.Reset ();
-		}
 	}
 }
