@@ -93,6 +93,15 @@ namespace LansaVanBindingsLibrary.Tests
 			LansaVanPushManager.SetCustomSmallIcon (42);
 			Assert.Equal (42, bare.GetIcon (Application.Context, 5));
 			Assert.Equal (9, new PushMessage (new Dictionary<string, string> { ["icon"] = "9" }).GetIcon (Application.Context, 5));
+
+			var manager = new LansaVanPushManager ();
+			var received = 0;
+			manager.PushNotificationsReceived += (sender, e) => received++;
+			LansaVanPushManager.Init (null);
+			Assert.False (PushService.Deliver ("unknown-token", Sale));
+			Assert.True (PushService.Deliver (LansaVanPushManager.DeviceId, new Dictionary<string, string> { ["hidden"] = "true", ["body"] = "sync" }));
+			Assert.Equal (1, received);
+			Assert.Empty (Device.Notifications);
 		}
 	}
 }
