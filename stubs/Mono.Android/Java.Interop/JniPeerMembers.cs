@@ -13,10 +13,10 @@ namespace Java.Interop
 		{
 			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
-			InstanceMethods = new JniInstanceMethods (this);
+			InstanceMethods = new JniInstanceMethods ();
 			StaticMethods = new JniStaticMethods (this);
 			StaticFields = new JniStaticFields (this);
-			InstanceFields = new JniInstanceFields (this);
+			InstanceFields = new JniInstanceFields ();
 		}
 
 		internal string JniPeerTypeName { get; }
@@ -44,7 +44,7 @@ namespace Java.Interop
 
 	public sealed unsafe class JniInstanceMethods
 	{
-		internal JniInstanceMethods (JniPeerMembers members)
+		internal JniInstanceMethods ()
 		{
 		}
 
@@ -117,7 +117,7 @@ namespace Java.Interop
 
 	public sealed class JniInstanceFields
 	{
-		internal JniInstanceFields (JniPeerMembers members)
+		internal JniInstanceFields ()
 		{
 		}
 

@@ -256,7 +256,7 @@ namespace Java.Interop
 			Delete (handle);
 		}
 
-		public static IJavaObject PeerOf (object obj)
+		internal static IJavaObject PeerOf (object obj)
 		{
 			lock (gate)
 				return obj != null && peers.TryGetValue (obj, out var p) ? p : null;

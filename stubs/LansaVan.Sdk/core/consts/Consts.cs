@@ -29,8 +29,6 @@ namespace com.lansavan.core.data.consts
 		public virtual string getNetworkName () => networkName;
 
 		public static SocialNetwork Custom (string networkName) => new SocialNetwork (networkName);
-
-		public override string ToString () => networkName;
 	}
 
 	public class ReferralProperty
@@ -52,8 +50,6 @@ namespace com.lansavan.core.data.consts
 		public virtual string getPropertyName () => propertyName;
 
 		public static ReferralProperty Custom (string networkName) => new ReferralProperty (networkName);
-
-		public override string ToString () => propertyName;
 	}
 
 	public class RequestParams
@@ -76,8 +72,6 @@ namespace com.lansavan.core.data.consts
 
 		public virtual int getErrorCode () => code;
 		public virtual string getMessage () => message;
-
-		public override string ToString () => $"SdkError({code}, {message})";
 	}
 
 	public class TutorialState

@@ -81,8 +81,6 @@ namespace com.lansavan.core.data.metrics
 				addValueIfConsist (key, json);
 			return json;
 		}
-
-		public override string ToString () => toJSON ().ToString ();
 	}
 
 	public sealed class ReferralMetric : Metric

@@ -17,8 +17,6 @@ namespace android.content
 		}
 
 		public string getPackageName () => packageName;
-
-		public override string ToString () => $"Context({packageName})";
 	}
 
 	public class Intent

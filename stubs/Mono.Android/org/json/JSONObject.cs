@@ -28,8 +28,6 @@ namespace org.json
 			return this;
 		}
 
-		public object opt (string name) => node.TryGetPropertyValue (name, out var v) ? v : null;
-
 		public override string ToString () => node.ToJsonString ();
 
 		internal static JsonNode ToNode (object value)
