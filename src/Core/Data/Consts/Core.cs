@@ -549,11 +549,11 @@ namespace Com.Lansavan.Core.Data.Consts
             {
                 // This allocates the Java object for GetType(), so a managed subclass gets its own
                 // Java class rather than plain RequestParams. No constructor body has run yet.
-                var __id = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+                var __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
                 // The handle is bound to this peer before the Java constructor runs. Any callback
                 // that the constructor makes into overridden members can then find this managed
                 // object. Swapping this line with the next one breaks that.
-                SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("()V", this, null);
             }
             finally
@@ -615,8 +615,8 @@ namespace Com.Lansavan.Core.Data.Consts
                 // The same argument block goes to both steps. The start step picks the Java class
                 // from GetType(), and the finish step runs the (int, String) constructor with the
                 // code and message.
-                var __id = _members.InstanceMethods.StartCreateInstance("(ILjava/lang/String;)V", GetType(), __args);
-                SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+                var __r = _members.InstanceMethods.StartCreateInstance("(ILjava/lang/String;)V", GetType(), __args);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(ILjava/lang/String;)V", this, __args);
             }
             finally
