@@ -19,7 +19,7 @@ namespace Com.Lansavan.Core.Data.Metrics {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='Metric']/field[@name='IN_PROGRESS_KEY']"
 		[Register ("IN_PROGRESS_KEY")]
-		public const string InProgressKey = (string) "inProgress";
+		public const string InProgressKey = "inProgress";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='Metric']/field[@name='name']"
 		[Register ("name")]
@@ -41,7 +41,7 @@ namespace Com.Lansavan.Core.Data.Metrics {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='Metric']/field[@name='TIMESTAMP_KEY']"
 		[Register ("TIMESTAMP_KEY")]
-		protected const string TimestampKey = (string) "timestamp";
+		protected const string TimestampKey = "timestamp";
 
 		/// <summary>
 		/// Hides the base class_ref so that this returns the Java class of Metric itself rather

@@ -10,34 +10,34 @@ namespace Com.Lansavan.Core.Data.Metrics {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='Age']"
 		[Register ("Age")]
-		public const string Age = (string) "ag";
+		public const string Age = "ag";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='ApplicationInfo']"
 		[Register ("ApplicationInfo")]
-		public const string ApplicationInfo = (string) "ai";
+		public const string ApplicationInfo = "ai";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='ApplicationsList']"
 		[Register ("ApplicationsList")]
-		public const string ApplicationsList = (string) "al";
+		public const string ApplicationsList = "al";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='BannerClick']"
 		[Register ("BannerClick")]
-		public const string BannerClick = (string) "bc";
+		public const string BannerClick = "bc";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='BannerShow']"
 		[Register ("BannerShow")]
-		public const string BannerShow = (string) "bs";
+		public const string BannerShow = "bs";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='Cheater']"
 		[Register ("Cheater")]
-		public const string Cheater = (string) "ch";
+		public const string Cheater = "ch";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='CurrencyAccrual']"
 		[Register ("CurrencyAccrual")]
-		public const string CurrencyAccrual = (string) "ca";
+		public const string CurrencyAccrual = "ca";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='CustomEvent']"
 		[Register ("CustomEvent")]
-		public const string CustomEvent = (string) "ce";
+		public const string CustomEvent = "ce";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='DeviceInfo']"
 		[Register ("DeviceInfo")]
-		public const string DeviceInfo = (string) "di";
+		public const string DeviceInfo = "di";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='FacebookInfo']"
 		[Register ("FacebookInfo")]
-		public const string FacebookInfo = (string) "fb";
+		public const string FacebookInfo = "fb";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='fastSendMetrics']"
 		[Register ("fastSendMetrics")]
@@ -52,61 +52,61 @@ namespace Com.Lansavan.Core.Data.Metrics {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='GameSession']"
 		[Register ("GameSession")]
-		public const string GameSession = (string) "gs";
+		public const string GameSession = "gs";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='Gender']"
 		[Register ("Gender")]
-		public const string Gender = (string) "gr";
+		public const string Gender = "gr";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='InGamePurchase']"
 		[Register ("InGamePurchase")]
-		public const string InGamePurchase = (string) "ip";
+		public const string InGamePurchase = "ip";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='Install']"
 		[Register ("Install")]
-		public const string Install = (string) "it";
+		public const string Install = "it";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='Location']"
 		[Register ("Location")]
-		public const string Location = (string) "cr";
+		public const string Location = "cr";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='People']"
 		[Register ("People")]
-		public const string People = (string) "pl";
+		public const string People = "pl";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='ProgressionEvent']"
 		[Register ("ProgressionEvent")]
-		public const string ProgressionEvent = (string) "pe";
+		public const string ProgressionEvent = "pe";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='PushOpened']"
 		[Register ("PushOpened")]
-		public const string PushOpened = (string) "po";
+		public const string PushOpened = "po";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='PushReceived']"
 		[Register ("PushReceived")]
-		public const string PushReceived = (string) "pr";
+		public const string PushReceived = "pr";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='PushToken']"
 		[Register ("PushToken")]
-		public const string PushToken = (string) "pt";
+		public const string PushToken = "pt";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='RealPayment']"
 		[Register ("RealPayment")]
-		public const string RealPayment = (string) "rp";
+		public const string RealPayment = "rp";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='Referral']"
 		[Register ("Referral")]
-		public const string Referral = (string) "rf";
+		public const string Referral = "rf";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='SelfInfo']"
 		[Register ("SelfInfo")]
-		public const string SelfInfo = (string) "si";
+		public const string SelfInfo = "si";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='SessionStart']"
 		[Register ("SessionStart")]
-		public const string SessionStart = (string) "ss";
+		public const string SessionStart = "ss";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='SocialConnect']"
 		[Register ("SocialConnect")]
-		public const string SocialConnect = (string) "sc";
+		public const string SocialConnect = "sc";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='SocialPost']"
 		[Register ("SocialPost")]
-		public const string SocialPost = (string) "sp";
+		public const string SocialPost = "sp";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='Tutorial']"
 		[Register ("Tutorial")]
-		public const string Tutorial = (string) "tr";
+		public const string Tutorial = "tr";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='UserEngagement']"
 		[Register ("UserEngagement")]
-		public const string UserEngagement = (string) "ue";
+		public const string UserEngagement = "ue";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lansavan.core.data.metrics']/class[@name='MetricConsts']/field[@name='UserInfo']"
 		[Register ("UserInfo")]
-		public const string UserInfo = (string) "ui";
+		public const string UserInfo = "ui";
 
 		/// <summary>
 		/// The codes above are C# constants, so their values are compiled into every caller, and

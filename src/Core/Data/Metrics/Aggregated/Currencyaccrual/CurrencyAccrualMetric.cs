@@ -89,7 +89,7 @@ namespace Com.Lansavan.Core.Data.Metrics.Aggregated.Currencyaccrual
         public unsafe bool AddEntry(CurrencyAccrualMetric metric)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
-            args[0] = new JniArgumentValue((object)metric == null ? IntPtr.Zero : metric.Handle);
+            args[0] = new JniArgumentValue(metric == null ? IntPtr.Zero : metric.Handle);
             return _members.InstanceMethods.InvokeAbstractBooleanMethod("addEntry.(Lcom/lansavan/core/data/metrics/aggregated/currencyaccrual/CurrencyAccrualMetric;)Z", this, args);
         }
 

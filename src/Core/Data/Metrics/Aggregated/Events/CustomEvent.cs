@@ -53,7 +53,7 @@ namespace Com.Lansavan.Core.Data.Metrics.Aggregated.Events
                 JniArgumentValue* args = stackalloc JniArgumentValue[2];
                 args[0] = new JniArgumentValue(nativeName);
                 // Null params reach the Java constructor as null.
-                args[1] = new JniArgumentValue((object)@params == null ? IntPtr.Zero : @params.Handle);
+                args[1] = new JniArgumentValue(@params == null ? IntPtr.Zero : @params.Handle);
 
                 // SetHandle must come between Start and Finish.
                 JniObjectReference instance = _members.InstanceMethods.StartCreateInstance(signature, GetType(), args);
@@ -84,7 +84,7 @@ namespace Com.Lansavan.Core.Data.Metrics.Aggregated.Events
         public unsafe bool AddEntry(CustomEvent metric)
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
-            args[0] = new JniArgumentValue((object)metric == null ? IntPtr.Zero : metric.Handle);
+            args[0] = new JniArgumentValue(metric == null ? IntPtr.Zero : metric.Handle);
             return _members.InstanceMethods.InvokeAbstractBooleanMethod("addEntry.(Lcom/lansavan/core/data/metrics/aggregated/events/CustomEvent;)Z", this, args);
         }
 

@@ -169,9 +169,8 @@ namespace Com.Lansavan.Core.Data.Metrics.Aggregated.Ingamepurchase
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[2];
                 args[0] = new JniArgumentValue(nativeKey);
-                // Casting to object forces a plain reference check. A null value reaches Java as
-                // null.
-                args[1] = new JniArgumentValue((object)value == null ? IntPtr.Zero : value.Handle);
+                // A null value reaches Java as null.
+                args[1] = new JniArgumentValue(value == null ? IntPtr.Zero : value.Handle);
                 _members.InstanceMethods.InvokeAbstractVoidMethod("addRecordParameter.(Ljava/lang/String;Ljava/lang/Object;)V", this, args);
             }
             finally

@@ -113,7 +113,7 @@ namespace Com.Lansavan.Core.Data.Metrics.Aggregated.Ingamepurchase
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[1];
             // A null metric is sent to Java as null.
-            args[0] = new JniArgumentValue((object)metric == null ? IntPtr.Zero : metric.Handle);
+            args[0] = new JniArgumentValue(metric == null ? IntPtr.Zero : metric.Handle);
             return _members.InstanceMethods.InvokeAbstractBooleanMethod("addEntry.(Lcom/lansavan/core/data/metrics/aggregated/ingamepurchase/InGamePurchaseMetric;)Z", this, args);
         }
 
