@@ -146,8 +146,7 @@ namespace Com.Lansavan.Core.Logic {
 				try {
 					// A boolean comes back as a value with no reference to release, so the finally
 					// block is empty.
-					bool __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -160,8 +159,7 @@ namespace Com.Lansavan.Core.Logic {
 			get {
 				const string __id = "isInitialized.()Z";
 				try {
-					bool __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}

@@ -207,8 +207,7 @@ namespace Com.Lansavan.Core.Network
             [Register ("isWaitRedirect", "()Z", "GetIsWaitRedirectHandler")]
             get {
                 try {
-                    bool __result = _members.InstanceMethods.InvokeVirtualBooleanMethod ("isWaitRedirect.()Z", this, null);
-                    return __result;
+                    return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isWaitRedirect.()Z", this, null);
                 } finally {
                 }
             }
@@ -234,8 +233,7 @@ namespace Com.Lansavan.Core.Network
             [Register ("isNeedSigned", "()Z", "GetIsNeedSignedHandler")]
             get {
                 try {
-                    bool __result = _members.InstanceMethods.InvokeVirtualBooleanMethod ("isNeedSigned.()Z", this, null);
-                    return __result;
+                    return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isNeedSigned.()Z", this, null);
                 } finally {
                 }
             }

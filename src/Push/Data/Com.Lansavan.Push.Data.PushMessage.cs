@@ -204,8 +204,7 @@ namespace Com.Lansavan.Push.Data {
 				try {
 					// A Java int is a 32-bit signed value, so the result is returned as is with no
 					// range check.
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -225,8 +224,7 @@ namespace Com.Lansavan.Push.Data {
 			get {
 				const string __id = "getBadgeIconType.()I";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -377,8 +375,7 @@ namespace Com.Lansavan.Push.Data {
 				const string __id = "isApiSource.()Z";
 				try {
 					// The JNI signature ending in Z is a Java boolean and maps straight to bool.
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -398,8 +395,7 @@ namespace Com.Lansavan.Push.Data {
 			get {
 				const string __id = "isHidden.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -419,8 +415,7 @@ namespace Com.Lansavan.Push.Data {
 			get {
 				const string __id = "isPerformed.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -440,8 +435,7 @@ namespace Com.Lansavan.Push.Data {
 			get {
 				const string __id = "isVibrationEnabled.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -482,8 +476,7 @@ namespace Com.Lansavan.Push.Data {
 			get {
 				const string __id = "getLed.()I";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -503,8 +496,7 @@ namespace Com.Lansavan.Push.Data {
 			get {
 				const string __id = "getLedOffMs.()I";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -524,8 +516,7 @@ namespace Com.Lansavan.Push.Data {
 			get {
 				const string __id = "getLedOnMs.()I";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -566,8 +557,7 @@ namespace Com.Lansavan.Push.Data {
 			get {
 				const string __id = "getSystemId.()I";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -606,8 +596,7 @@ namespace Com.Lansavan.Push.Data {
 			global::Com.Lansavan.Push.Data.PushMessage __this = global::Java.Lang.Object.GetObject<global::Com.Lansavan.Push.Data.PushMessage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The context reference is borrowed from the Java caller, just like native__this.
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.GetIcon (context, userIcon);
-			return __ret;
+			return __this.GetIcon (context, userIcon);
 		}
 #pragma warning restore 1591
 
@@ -625,8 +614,7 @@ namespace Com.Lansavan.Push.Data {
 				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				// userIcon is passed through unchanged and is not checked here.
 				__args [1] = new JniArgumentValue (userIcon);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 			}
 		}
@@ -638,8 +626,7 @@ namespace Com.Lansavan.Push.Data {
 			global::Com.Lansavan.Push.Data.PushMessage __this = global::Java.Lang.Object.GetObject<global::Com.Lansavan.Push.Data.PushMessage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			// Java takes over the returned Uri local reference. A null Uri gives Java a null.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetSound (context));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetSound (context));
 		}
 #pragma warning restore 1591
 
@@ -666,8 +653,7 @@ namespace Com.Lansavan.Push.Data {
 			global::Com.Lansavan.Push.Data.PushMessage __this = global::Java.Lang.Object.GetObject<global::Com.Lansavan.Push.Data.PushMessage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			// A null title from an override reaches Java as null.
-			IntPtr __ret = JNIEnv.NewString (__this.GetTitle (context));
-			return __ret;
+			return JNIEnv.NewString (__this.GetTitle (context));
 		}
 #pragma warning restore 1591
 

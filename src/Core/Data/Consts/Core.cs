@@ -102,8 +102,7 @@ namespace Com.Lansavan.Core.Data.Consts
                 {
                     // The value comes directly from the Java constant through getReasonCode. No
                     // managed copy is kept.
-                    var __rm = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, null);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, null);
                 }
                 finally
                 {
@@ -235,8 +234,7 @@ namespace Com.Lansavan.Core.Data.Consts
                 try
                 {
                     // The value is read from the Java Gender constant on each access.
-                    var __rm = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, null);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, null);
                 }
                 finally
                 {
@@ -658,8 +656,7 @@ namespace Com.Lansavan.Core.Data.Consts
                 {
                     // As with PropertyName, a managed override of ErrorCode gets the Java base
                     // value here instead of recursing into itself.
-                    var __rm = _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, null);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, null);
                 }
                 finally
                 {

@@ -53,8 +53,7 @@ namespace Com.Lansavan.Core.Data.Consts
 				try {
 					// getReasonCode is declared abstract, so the call dispatches to the body of
 					// whichever enum constant this object is.
-					int __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("getReasonCode.()I", this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractInt32Method ("getReasonCode.()I", this, null);
 				} finally {
 				}
 			}

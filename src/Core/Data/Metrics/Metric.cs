@@ -168,8 +168,7 @@ namespace Com.Lansavan.Core.Data.Metrics {
 			global::Com.Lansavan.Core.Data.Metrics.Metric __this = global::Java.Lang.Object.GetObject<global::Com.Lansavan.Core.Data.Metrics.Metric> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string key = JNIEnv.GetString (native_key, JniHandleOwnership.DoNotTransfer);
 			global::Org.Json.JSONObject @object = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native__object, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.AddValueIfConsist (key, @object);
-			return __ret;
+			return __this.AddValueIfConsist (key, @object);
 		}
 #pragma warning restore 0169
 
@@ -188,8 +187,7 @@ namespace Com.Lansavan.Core.Data.Metrics {
 			string key = JNIEnv.GetString (native_key, JniHandleOwnership.DoNotTransfer);
 			// A fresh local reference is returned so that the managed wrapper keeps its own
 			// reference.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetParameter (key));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetParameter (key));
 		}
 #pragma warning restore 0169
 
@@ -283,8 +281,7 @@ namespace Com.Lansavan.Core.Data.Metrics {
 					// For a managed subclass that overrides this member, the Java implementation
 					// is called non-virtually, so a base call from the override does not loop back
 					// here.
-					bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -345,8 +342,7 @@ namespace Com.Lansavan.Core.Data.Metrics {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_key);
 				__args [1] = new JniArgumentValue (@object == null ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
-				bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_key);
 			}

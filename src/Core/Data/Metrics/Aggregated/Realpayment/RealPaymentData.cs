@@ -72,8 +72,7 @@ namespace Com.Lansavan.Core.Data.Metrics.Aggregated.Realpayment
 			[Register ("getInAppPrice", "()F", "GetGetInAppPriceHandler")]
 			get {
 				try {
-					float __rm = _members.InstanceMethods.InvokeAbstractSingleMethod ("getInAppPrice.()F", this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractSingleMethod ("getInAppPrice.()F", this, null);
 				} finally {
 				}
 			}
@@ -108,8 +107,7 @@ namespace Com.Lansavan.Core.Data.Metrics.Aggregated.Realpayment
 			[Register ("getTimestamp", "()J", "GetGetTimestampHandler")]
 			get {
 				try {
-					long __rm = _members.InstanceMethods.InvokeAbstractInt64Method ("getTimestamp.()J", this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractInt64Method ("getTimestamp.()J", this, null);
 				} finally {
 				}
 			}

@@ -64,8 +64,7 @@ namespace Com.Lansavan.Core.Data.Metrics.Aggregated.Realpayment
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (metric == null ? IntPtr.Zero : ((global::Java.Lang.Object) metric).Handle);
-				bool __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("addEntry.(Lcom/lansavan/core/data/metrics/aggregated/realpayment/RealPaymentMetric;)Z", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod ("addEntry.(Lcom/lansavan/core/data/metrics/aggregated/realpayment/RealPaymentMetric;)Z", this, __args);
 			} finally {
 			}
 		}
