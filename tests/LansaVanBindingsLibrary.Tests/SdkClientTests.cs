@@ -23,7 +23,7 @@ namespace LansaVanBindingsLibrary.Tests
 		public override JSONObject ToJSON () => new JSONObject ("{\"bonus\":true}");
 	}
 
-	/// <summary>Jobs 1 to 6: what the analytics server stand-in receives.</summary>
+	/// <summary>What the analytics server stand-in receives from the SDK client.</summary>
 	public class SdkClientTests : StandInTest
 	{
 		static SDKClient Sdk => SDKClient.Instance;
